@@ -15,6 +15,10 @@ namespace KalkulatorDos
             Assert.Equal(5, a.kurangBil());
             Assert.Equal(14, a.kaliBil());
             Assert.Equal(3.5, a.bagiBil()); //Gagal bila pembagian menjadi bilangan bulat
+
+            a.Bilangan1 = 50000;
+            a.Bilangan2 = 50000;
+            Assert.Equal(2500000000L, a.kaliBil()); //Gagal bila perkalian meluap
         }
     }
 }

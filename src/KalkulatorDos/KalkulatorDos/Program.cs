@@ -36,9 +36,9 @@ namespace KalkulatorDos
         {
             return Bilangan1 - Bilangan2; //Rumus pengurangan bilangan
         }
-        public int kaliBil()
+        public long kaliBil()
         {
-            return Bilangan1 * Bilangan2; //Rumus perkalian bilangan
+            return (long)Bilangan1 * Bilangan2; //Rumus perkalian bilangan
         }
         public double bagiBil()
         {
